@@ -2,10 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Data;
-using Telerik.Windows.Data;
-using Telerik.Windows.Controls.GridView;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Input;
 
 namespace WpfApplication1
 {
